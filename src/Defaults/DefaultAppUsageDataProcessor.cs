@@ -1,8 +1,6 @@
 using AM.Reporting.AppUsage.Types.Common;
 using AM.Reporting.AppUsage.Types.Common.Server;
 
-using IAppUsageDataProcessor = AM.Reporting.AppUsage.Server.Interfaces.IAppUsageDataProcessor;
-
 namespace AM.Reporting.AppUsage.Server.Interfaces.Defaults;
 
 public class DefaultAppUsageDataProcessor : IAppUsageDataProcessor
